@@ -6,6 +6,601 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace UiBridge {
 
   #region Messages
+  public sealed class AntiMalwareRecord : pb::IMessage<AntiMalwareRecord>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<AntiMalwareRecord> _parser = new pb::MessageParser<AntiMalwareRecord>(() => new AntiMalwareRecord());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<AntiMalwareRecord> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::UiBridge.UiBridgeDetectionLogReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AntiMalwareRecord() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AntiMalwareRecord(AntiMalwareRecord other) : this() {
+      securityThreat_ = other.securityThreat_;
+      result_ = other.result_;
+      time_ = other.time_;
+      path_ = other.path_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public AntiMalwareRecord Clone() {
+      return new AntiMalwareRecord(this);
+    }
+
+    public const int SecurityThreatFieldNumber = 1;
+    private string securityThreat_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SecurityThreat {
+      get { return securityThreat_; }
+      set {
+        securityThreat_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int ResultFieldNumber = 2;
+    private global::UiBridge.AntiMalwareRecord.Types.Result result_ = global::UiBridge.AntiMalwareRecord.Types.Result.AmResultUnspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::UiBridge.AntiMalwareRecord.Types.Result Result {
+      get { return result_; }
+      set {
+        result_ = value;
+      }
+    }
+
+    public const int TimeFieldNumber = 3;
+    private long time_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public long Time {
+      get { return time_; }
+      set {
+        time_ = value;
+      }
+    }
+
+    public const int PathFieldNumber = 4;
+    private string path_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Path {
+      get { return path_; }
+      set {
+        path_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as AntiMalwareRecord);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(AntiMalwareRecord other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (SecurityThreat != other.SecurityThreat) return false;
+      if (Result != other.Result) return false;
+      if (Time != other.Time) return false;
+      if (Path != other.Path) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (SecurityThreat.Length != 0) hash ^= SecurityThreat.GetHashCode();
+      if (Result != global::UiBridge.AntiMalwareRecord.Types.Result.AmResultUnspecified) hash ^= Result.GetHashCode();
+      if (Time != 0L) hash ^= Time.GetHashCode();
+      if (Path.Length != 0) hash ^= Path.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (SecurityThreat.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(SecurityThreat);
+      }
+      if (Result != global::UiBridge.AntiMalwareRecord.Types.Result.AmResultUnspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) Result);
+      }
+      if (Time != 0L) {
+        output.WriteRawTag(24);
+        output.WriteInt64(Time);
+      }
+      if (Path.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(Path);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (SecurityThreat.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(SecurityThreat);
+      }
+      if (Result != global::UiBridge.AntiMalwareRecord.Types.Result.AmResultUnspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Result);
+      }
+      if (Time != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(Time);
+      }
+      if (Path.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Path);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(AntiMalwareRecord other) {
+      if (other == null) {
+        return;
+      }
+      if (other.SecurityThreat.Length != 0) {
+        SecurityThreat = other.SecurityThreat;
+      }
+      if (other.Result != global::UiBridge.AntiMalwareRecord.Types.Result.AmResultUnspecified) {
+        Result = other.Result;
+      }
+      if (other.Time != 0L) {
+        Time = other.Time;
+      }
+      if (other.Path.Length != 0) {
+        Path = other.Path;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            SecurityThreat = input.ReadString();
+            break;
+          }
+          case 16: {
+            Result = (global::UiBridge.AntiMalwareRecord.Types.Result) input.ReadEnum();
+            break;
+          }
+          case 24: {
+            Time = input.ReadInt64();
+            break;
+          }
+          case 34: {
+            Path = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the AntiMalwareRecord message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static class Types {
+      public enum Result {
+        [pbr::OriginalName("AM_RESULT_UNSPECIFIED")] AmResultUnspecified = 0,
+        [pbr::OriginalName("AM_RESULT_CLEANED")] AmResultCleaned = 1,
+        [pbr::OriginalName("AM_RESULT_DELETED")] AmResultDeleted = 2,
+        [pbr::OriginalName("AM_RESULT_QUARANTINED")] AmResultQuarantined = 3,
+        [pbr::OriginalName("AM_RESULT_ACCESS_DENIED")] AmResultAccessDenied = 4,
+        [pbr::OriginalName("AM_RESULT_PASSED")] AmResultPassed = 5,
+        [pbr::OriginalName("AM_RESULT_RENAMED")] AmResultRenamed = 6,
+        [pbr::OriginalName("AM_RESULT_PASSED_POTENTIAL_RISK")] AmResultPassedPotentialRisk = 7,
+        [pbr::OriginalName("AM_RESULT_ENCRYPTED")] AmResultEncrypted = 8,
+        [pbr::OriginalName("AM_RESULT_DETECTED")] AmResultDetected = 9,
+        [pbr::OriginalName("AM_RESULT_ACTION_REQUIRED")] AmResultActionRequired = 10,
+        [pbr::OriginalName("AM_RESULT_SUCCESSFUL")] AmResultSuccessful = 11,
+        [pbr::OriginalName("AM_RESULT_UNABLE_TO_CLEAN")] AmResultUnableToClean = 12,
+        [pbr::OriginalName("AM_RESULT_UNABLE_TO_QUARANTINE")] AmResultUnableToQuarantine = 13,
+        [pbr::OriginalName("AM_RESULT_UNABLE_TO_DELETE")] AmResultUnableToDelete = 14,
+        [pbr::OriginalName("AM_RESULT_UNABLE_TO_RENAME")] AmResultUnableToRename = 15,
+        [pbr::OriginalName("AM_RESULT_UNABLE_TO_CLEAN_OR_QUARANTINE")] AmResultUnableToCleanOrQuarantine = 16,
+        [pbr::OriginalName("AM_RESULT_UNABLE_TO_CLEAN_OR_DELETE")] AmResultUnableToCleanOrDelete = 17,
+        [pbr::OriginalName("AM_RESULT_UNABLE_TO_CLEAN_OR_RENAME")] AmResultUnableToCleanOrRename = 18,
+        [pbr::OriginalName("AM_RESULT_LOGGED")] AmResultLogged = 19,
+        [pbr::OriginalName("AM_RESULT_PASS")] AmResultPass = 20,
+        [pbr::OriginalName("AM_RESULT_ASK")] AmResultAsk = 21,
+        [pbr::OriginalName("AM_RESULT_DENY")] AmResultDeny = 22,
+        [pbr::OriginalName("AM_RESULT_TERMINATED")] AmResultTerminated = 23,
+        [pbr::OriginalName("AM_RESULT_DENY_READ_ONLY")] AmResultDenyReadOnly = 24,
+        [pbr::OriginalName("AM_RESULT_DENY_READ_WRITE_ONLY")] AmResultDenyReadWriteOnly = 25,
+        [pbr::OriginalName("AM_RESULT_DENY_READ_EXECUTE_ONLY")] AmResultDenyReadExecuteOnly = 26,
+        [pbr::OriginalName("AM_RESULT_FEEDBACK_ONLY")] AmResultFeedbackOnly = 27,
+        [pbr::OriginalName("AM_RESULT_CLEAN")] AmResultClean = 28,
+        [pbr::OriginalName("AM_RESULT_LOG_ONLY")] AmResultLogOnly = 29,
+        [pbr::OriginalName("AM_RESULT_OTHER")] AmResultOther = 30,
+        [pbr::OriginalName("AM_RESULT_ASSESS")] AmResultAssess = 31,
+        [pbr::OriginalName("AM_RESULT_TERMINATED_FILES_RESTORED")] AmResultTerminatedFilesRestored = 32,
+        [pbr::OriginalName("AM_RESULT_TERMINATED_SOME_FILES_NOT_RESTORED")] AmResultTerminatedSomeFilesNotRestored = 33,
+        [pbr::OriginalName("AM_RESULT_TERMINATED_FILES_NOT_RESTORED")] AmResultTerminatedFilesNotRestored = 34,
+        [pbr::OriginalName("AM_RESULT_TERMINATED_RESTART_FILES_RESTORED")] AmResultTerminatedRestartFilesRestored = 35,
+        [pbr::OriginalName("AM_RESULT_TERMINATED_RESTART_SOME_FILES_NOT_RESTORED")] AmResultTerminatedRestartSomeFilesNotRestored = 36,
+        [pbr::OriginalName("AM_RESULT_TERMINATED_RESTART_FILES_NOT_RESTORED")] AmResultTerminatedRestartFilesNotRestored = 37,
+        [pbr::OriginalName("AM_RESULT_APPROVED")] AmResultApproved = 38,
+        [pbr::OriginalName("AM_RESULT_BLOCKED")] AmResultBlocked = 39,
+        [pbr::OriginalName("AM_RESULT_UNKNOWN")] AmResultUnknown = 40,
+        [pbr::OriginalName("AM_RESULT_SCANONLY")] AmResultScanonly = 41,
+        [pbr::OriginalName("AM_RESULT_CLEANUP")] AmResultCleanup = 42,
+        [pbr::OriginalName("AM_RESULT_REBOOT")] AmResultReboot = 43,
+        [pbr::OriginalName("AM_RESULT_UNSAFETODELETE")] AmResultUnsafetodelete = 44,
+        [pbr::OriginalName("AM_RESULT_INCOMPLETE_SCAN")] AmResultIncompleteScan = 45,
+        [pbr::OriginalName("AM_RESULT_CLEANUP_FAILURE")] AmResultCleanupFailure = 46,
+        [pbr::OriginalName("AM_RESULT_FAILED_SCAN_QUARANTINE")] AmResultFailedScanQuarantine = 47,
+        [pbr::OriginalName("AM_RESULT_FAILED_SCAN_QUARANTINE_FAILED")] AmResultFailedScanQuarantineFailed = 48,
+        [pbr::OriginalName("AM_RESULT_FAILED_SCAN_ACCESS_DENY")] AmResultFailedScanAccessDeny = 49,
+        [pbr::OriginalName("AM_RESULT_FAIELD_SCAN")] AmResultFaieldScan = 50,
+        [pbr::OriginalName("AM_RESULT_FAILED")] AmResultFailed = 51,
+        [pbr::OriginalName("AM_RESULT_FAILED_TERMINATE")] AmResultFailedTerminate = 52,
+      }
+
+    }
+    #endregion
+
+  }
+
+  public sealed class WebReputationRecord : pb::IMessage<WebReputationRecord>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<WebReputationRecord> _parser = new pb::MessageParser<WebReputationRecord>(() => new WebReputationRecord());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<WebReputationRecord> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::UiBridge.UiBridgeDetectionLogReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public WebReputationRecord() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public WebReputationRecord(WebReputationRecord other) : this() {
+      securityThreat_ = other.securityThreat_;
+      riskLevel_ = other.riskLevel_;
+      result_ = other.result_;
+      time_ = other.time_;
+      path_ = other.path_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public WebReputationRecord Clone() {
+      return new WebReputationRecord(this);
+    }
+
+    public const int SecurityThreatFieldNumber = 1;
+    private string securityThreat_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string SecurityThreat {
+      get { return securityThreat_; }
+      set {
+        securityThreat_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    public const int RiskLevelFieldNumber = 2;
+    private global::UiBridge.WebReputationRecord.Types.RiskLevel riskLevel_ = global::UiBridge.WebReputationRecord.Types.RiskLevel.WrRisklevelUnspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::UiBridge.WebReputationRecord.Types.RiskLevel RiskLevel {
+      get { return riskLevel_; }
+      set {
+        riskLevel_ = value;
+      }
+    }
+
+    public const int ResultFieldNumber = 3;
+    private global::UiBridge.WebReputationRecord.Types.Result result_ = global::UiBridge.WebReputationRecord.Types.Result.WrResultUnspecified;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::UiBridge.WebReputationRecord.Types.Result Result {
+      get { return result_; }
+      set {
+        result_ = value;
+      }
+    }
+
+    public const int TimeFieldNumber = 4;
+    private long time_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public long Time {
+      get { return time_; }
+      set {
+        time_ = value;
+      }
+    }
+
+    public const int PathFieldNumber = 5;
+    private string path_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string Path {
+      get { return path_; }
+      set {
+        path_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as WebReputationRecord);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(WebReputationRecord other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (SecurityThreat != other.SecurityThreat) return false;
+      if (RiskLevel != other.RiskLevel) return false;
+      if (Result != other.Result) return false;
+      if (Time != other.Time) return false;
+      if (Path != other.Path) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (SecurityThreat.Length != 0) hash ^= SecurityThreat.GetHashCode();
+      if (RiskLevel != global::UiBridge.WebReputationRecord.Types.RiskLevel.WrRisklevelUnspecified) hash ^= RiskLevel.GetHashCode();
+      if (Result != global::UiBridge.WebReputationRecord.Types.Result.WrResultUnspecified) hash ^= Result.GetHashCode();
+      if (Time != 0L) hash ^= Time.GetHashCode();
+      if (Path.Length != 0) hash ^= Path.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (SecurityThreat.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(SecurityThreat);
+      }
+      if (RiskLevel != global::UiBridge.WebReputationRecord.Types.RiskLevel.WrRisklevelUnspecified) {
+        output.WriteRawTag(16);
+        output.WriteEnum((int) RiskLevel);
+      }
+      if (Result != global::UiBridge.WebReputationRecord.Types.Result.WrResultUnspecified) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) Result);
+      }
+      if (Time != 0L) {
+        output.WriteRawTag(32);
+        output.WriteInt64(Time);
+      }
+      if (Path.Length != 0) {
+        output.WriteRawTag(42);
+        output.WriteString(Path);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (SecurityThreat.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(SecurityThreat);
+      }
+      if (RiskLevel != global::UiBridge.WebReputationRecord.Types.RiskLevel.WrRisklevelUnspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RiskLevel);
+      }
+      if (Result != global::UiBridge.WebReputationRecord.Types.Result.WrResultUnspecified) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Result);
+      }
+      if (Time != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(Time);
+      }
+      if (Path.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Path);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(WebReputationRecord other) {
+      if (other == null) {
+        return;
+      }
+      if (other.SecurityThreat.Length != 0) {
+        SecurityThreat = other.SecurityThreat;
+      }
+      if (other.RiskLevel != global::UiBridge.WebReputationRecord.Types.RiskLevel.WrRisklevelUnspecified) {
+        RiskLevel = other.RiskLevel;
+      }
+      if (other.Result != global::UiBridge.WebReputationRecord.Types.Result.WrResultUnspecified) {
+        Result = other.Result;
+      }
+      if (other.Time != 0L) {
+        Time = other.Time;
+      }
+      if (other.Path.Length != 0) {
+        Path = other.Path;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            SecurityThreat = input.ReadString();
+            break;
+          }
+          case 16: {
+            RiskLevel = (global::UiBridge.WebReputationRecord.Types.RiskLevel) input.ReadEnum();
+            break;
+          }
+          case 24: {
+            Result = (global::UiBridge.WebReputationRecord.Types.Result) input.ReadEnum();
+            break;
+          }
+          case 32: {
+            Time = input.ReadInt64();
+            break;
+          }
+          case 42: {
+            Path = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the WebReputationRecord message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static class Types {
+      public enum RiskLevel {
+        [pbr::OriginalName("WR_RISKLEVEL_UNSPECIFIED")] WrRisklevelUnspecified = 0,
+        [pbr::OriginalName("WR_RISKLEVEL_SAFE")] WrRisklevelSafe = 1,
+        [pbr::OriginalName("WR_RISKLEVEL_SUSPICIOUS")] WrRisklevelSuspicious = 2,
+        [pbr::OriginalName("WR_RISKLEVEL_HIGHLYSUSPICIOUS")] WrRisklevelHighlysuspicious = 3,
+        [pbr::OriginalName("WR_RISKLEVEL_DANGEROUS")] WrRisklevelDangerous = 4,
+        [pbr::OriginalName("WR_RISKLEVEL_UNTESTED")] WrRisklevelUntested = 5,
+        [pbr::OriginalName("WR_RISKLEVEL_BLOCKEDBYADMIN")] WrRisklevelBlockedbyadmin = 6,
+      }
+
+      public enum Result {
+        [pbr::OriginalName("WR_RESULT_UNSPECIFIED")] WrResultUnspecified = 0,
+        [pbr::OriginalName("WR_RESULT_ALLOW")] WrResultAllow = 1,
+        [pbr::OriginalName("WR_RESULT_BLOCK")] WrResultBlock = 2,
+        [pbr::OriginalName("WR_RESULT_CONTINUE")] WrResultContinue = 3,
+        [pbr::OriginalName("WR_RESULT_ASSESS")] WrResultAssess = 4,
+        [pbr::OriginalName("WR_RESULT_LOG")] WrResultLog = 5,
+      }
+
+    }
+    #endregion
+
+  }
+
   /// <summary>
   /// One firewall event for the detection log. Defaults are never transmitted, so a receiver cannot
   /// tell a field set to its default from one never set.
